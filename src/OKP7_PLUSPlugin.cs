@@ -7,6 +7,10 @@ namespace RalvaRix.OKP7_PLUS;
 
 public partial class OKP7_PLUSPlugin : BaseUnityPlugin
 {
+    static readonly string BasePath;
+
+    internal static new BepInEx.Logging.ManualLogSource Logger;
+
     static OKP7_PLUSPlugin()
     {
         // Resolved once per type, so asset registration always looks in the folder holding this
@@ -27,7 +31,7 @@ public partial class OKP7_PLUSPlugin : BaseUnityPlugin
 
     void LoadAssets()
     {
-        Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "RalvaRix.OKP7_PLUS");
+        new Harmony("RalvaRix.OKP7_PLUS").PatchAll(Assembly.GetExecutingAssembly());
         // Patches are applied before registering assets.
         OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "RalvaRix.OKP7_PLUS", "", "", "fenrerio-okp7_plus", "");
     }
